@@ -10,6 +10,8 @@ namespace CShp_ClasseBase
             // Constructing this object prints only the derived GetNome line. The base version
             // never runs here.
             ClasseDerivada derivada = new ClasseDerivada("Souza");
+            Funcionario funcionario = new Funcionario();
+            funcionario.GetInfo();
             // Waits for Enter so the console window stays open.
             Console.ReadLine();
         }
